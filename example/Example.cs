@@ -1,5 +1,5 @@
 #:project ../src/Game.csproj
-// Does the engine's part: creates the component and prints its fields as the inspector shows them.
+// Does the engine's part: creates the component, then prints its fields.
 using System.Reflection;
 
 var component = new CounterBehaviour();
